@@ -1,0 +1,28 @@
+#pragma warning disable 219
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class GuiScript : MonoBehaviour
+{
+	public void OnGUI()
+	{
+		heightData = checked(Screen.height / 6 * 5) - Camera.main.transform.position.y;
+		GUI.DrawTexture(new Rect((float)checked(Screen.width / 2 + 1), (float)(Screen.height / 2), (float)2, (float)1), wTexture);
+		GUI.DrawTexture(new Rect((float)checked(Screen.width / 2 - 4), (float)(Screen.height / 2), (float)2, (float)1), wTexture);
+	}
+
+	public void Update()
+	{
+		if (Input.GetKey(KeyCode.Escape)) Application.Quit();
+		if (Input.GetKey(KeyCode.R)) Application.LoadLevel(Application.loadedLevel);
+	}
+
+	public void Main()
+	{
+	}
+
+	public GuiScript()
+	{
+	}
+}
