@@ -5,6 +5,10 @@ using UnityEngine;
 [Serializable]
 public partial class GuiScript : MonoBehaviour
 {
+	public float heightData;
+
+	public Texture wTexture;
+
 	public void OnGUI()
 	{
 		heightData = checked(Screen.height / 6 * 5) - Camera.main.transform.position.y;
