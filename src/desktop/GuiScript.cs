@@ -12,8 +12,8 @@ public partial class GuiScript : MonoBehaviour
 	public void OnGUI()
 	{
 		heightData = checked(Screen.height / 6 * 5) - Camera.main.transform.position.y;
-		GUI.DrawTexture(new Rect((float)checked(Screen.width / 2 + 1), (float)(Screen.height / 2), (float)2, (float)1), wTexture);
-		GUI.DrawTexture(new Rect((float)checked(Screen.width / 2 - 4), (float)(Screen.height / 2), (float)2, (float)1), wTexture);
+		GUI.DrawTexture(new Rect(checked(Screen.width / 2 + 1), Screen.height / 2, 2, 1), wTexture);
+		GUI.DrawTexture(new Rect(checked(Screen.width / 2 - 4), Screen.height / 2, 2, 1), wTexture);
 	}
 
 	public void Update()
